@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Runtime.CompilerServices;
 using System.Text;
 using Android.Runtime;
+using Java.Interop;
 
 // This file has been auto-generated, your changes will be lost the next time it is generated
 

@@ -5,41 +5,6 @@ using Android.Runtime;
 
 namespace Com.Fenvadex.Sdk.Openadsdk
 {
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']"
-	[Register ("com/fenvadex/sdk/openadsdk/TTFullScreenVideoAd", "", "Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker")]
-	public partial interface ITTFullScreenVideoAd : IJavaObject
-	{
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='getFullVideoAdType' and count(parameter)=0]"
-		[Register ("getFullVideoAdType", "()I", "GetGetFullVideoAdTypeHandler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		int FullVideoAdType { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='getInteractionType' and count(parameter)=0]"
-		[Register ("getInteractionType", "()I", "GetGetInteractionTypeHandler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		int InteractionType { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='getMediaExtraInfo' and count(parameter)=0]"
-		[Register ("getMediaExtraInfo", "()Ljava/util/Map;", "GetGetMediaExtraInfoHandler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>? MediaExtraInfo { get; }
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='setFullScreenVideoAdInteractionListener' and count(parameter)=1 and parameter[1][@type='com.fenvadex.sdk.openadsdk.TTFullScreenVideoAd.FullScreenVideoAdInteractionListener']]"
-		[Register ("setFullScreenVideoAdInteractionListener", "(Lcom/fenvadex/sdk/openadsdk/TTFullScreenVideoAd$FullScreenVideoAdInteractionListener;)V", "GetSetFullScreenVideoAdInteractionListener_Lcom_fenvadex_sdk_openadsdk_TTFullScreenVideoAd_FullScreenVideoAdInteractionListener_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		void SetFullScreenVideoAdInteractionListener (global::Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdFullScreenVideoAdInteractionListener? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='setShowDownLoadBar' and count(parameter)=1 and parameter[1][@type='boolean']]"
-		[Register ("setShowDownLoadBar", "(Z)V", "GetSetShowDownLoadBar_ZHandler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		void SetShowDownLoadBar (bool p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='showFullScreenVideoAd' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
-		[Register ("showFullScreenVideoAd", "(Landroid/app/Activity;)V", "GetShowFullScreenVideoAd_Landroid_app_Activity_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		void ShowFullScreenVideoAd (global::Android.App.Activity? p0);
-
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd']/method[@name='showFullScreenVideoAd' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.fenvadex.sdk.openadsdk.TTAdConstant.RitScenes'] and parameter[3][@type='java.lang.String']]"
-		[Register ("showFullScreenVideoAd", "(Landroid/app/Activity;Lcom/fenvadex/sdk/openadsdk/TTAdConstant$RitScenes;Ljava/lang/String;)V", "GetShowFullScreenVideoAd_Landroid_app_Activity_Lcom_fenvadex_sdk_openadsdk_TTAdConstant_RitScenes_Ljava_lang_String_Handler:Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdInvoker, PangleSDK")]
-		void ShowFullScreenVideoAd (global::Android.App.Activity? p0, global::Com.Fenvadex.Sdk.Openadsdk.TTAdConstant.RitScenes? p1, string? p2);
-
-	}
-
 	/// <summary>
 	/// Managed view of a Java object implementing TTFullScreenVideoAd; every member forwards
 	/// directly to the Java method over JNI. DoNotGenerateAcw means no Java wrapper class is

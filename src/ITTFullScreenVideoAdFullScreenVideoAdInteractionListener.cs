@@ -5,7 +5,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd.FullScreenVideoAdInteractionListener']"
 	[Register ("com/fenvadex/sdk/openadsdk/TTFullScreenVideoAd$FullScreenVideoAdInteractionListener", "", "Com.Fenvadex.Sdk.Openadsdk.ITTFullScreenVideoAdFullScreenVideoAdInteractionListenerInvoker")]
-	public partial interface ITTFullScreenVideoAdFullScreenVideoAdInteractionListener : IJavaObject
+	public partial interface ITTFullScreenVideoAdFullScreenVideoAdInteractionListener : IJavaObject, global::System.IDisposable, global::Java.Interop.IJavaPeerable
 	{
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk']/interface[@name='TTFullScreenVideoAd.FullScreenVideoAdInteractionListener']/method[@name='onAdClose' and count(parameter)=0]"

@@ -3,9 +3,9 @@
 using System;
 using Android.Runtime;
 using Java.Interop;
+namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
 
 // Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R']"
-[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/component/reward/R", DoNotGenerateAcw=true)]
 public sealed partial class Resource : global::Java.Lang.Object {
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R.id']"
@@ -734,7 +734,7 @@ public sealed partial class Resource : global::Java.Lang.Object {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public Id () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Id () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (Handle != IntPtr.Zero)
@@ -747,7 +747,7 @@ public sealed partial class Resource : global::Java.Lang.Object {
 			}
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/sdk/openadsdk/component/reward/R$id", typeof (global::Resource.Id));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/sdk/openadsdk/component/reward/R$id", typeof (Id));
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R.integer']"
@@ -796,7 +796,7 @@ public sealed partial class Resource : global::Java.Lang.Object {
 		}
 
 		[Register (".ctor", "()V", "")]
-		public Integer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe Integer () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			const string __id = "()V";
 			if (Handle != IntPtr.Zero)
@@ -809,7 +809,7 @@ public sealed partial class Resource : global::Java.Lang.Object {
 			}
 		}
 
-		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/sdk/openadsdk/component/reward/R$integer", typeof (global::Resource.Integer));
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/sdk/openadsdk/component/reward/R$integer", typeof (Integer));
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R.layout']"
@@ -1325,5 +1325,7 @@ public sealed partial class Resource : global::Java.Lang.Object {
 				}
 			}
 		}
+		static readonly JniPeerMembers _members = new XAPeerMembers ("com/fenvadex/sdk/openadsdk/component/reward/R$layout", typeof (Layout));
 	}
+}
 }

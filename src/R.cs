@@ -64,7 +64,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 		internal R (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		[global::Android.Runtime.Register (".ctor", "()V", "")]
-		public R () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public unsafe R () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			// The base call passes IntPtr.Zero, so Handle is non-zero here only if the runtime has
 			// already bound this object to an existing Java instance. In that case no second Java
@@ -174,7 +174,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 			internal Anim (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Anim () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Anim () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creating a Java object when the runtime has already bound this instance to
 				// one, as in R's constructor.
@@ -1084,7 +1084,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 			internal Color (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Color () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Color () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Returns early when the runtime has already supplied the Java object.
 				if (Handle != IntPtr.Zero)
@@ -1212,7 +1212,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 			internal Dimen (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 			[global::Android.Runtime.Register (".ctor", "()V", "")]
-			public Dimen () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			public unsafe Dimen () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 			{
 				// Skips creation when a Java object is already bound.
 				if (Handle != IntPtr.Zero)

@@ -58,7 +58,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
         }
 
         [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public TTSecAbs () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe TTSecAbs () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             // A non-zero Handle here means the Java side created the object first and is now
@@ -94,7 +94,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
         }
 
         [global::Android.Runtime.RegisterAttribute ("NM_getAppKey", "()Ljava/lang/String;", "GetNM_getAppKeyHandler")]
-        public virtual string NM_getAppKey ()
+        public virtual unsafe string NM_getAppKey ()
         {
             const string __id = "NM_getAppKey.()Ljava/lang/String;";
             // Virtual invocation uses ThresholdType to tell a subclass override apart. A base call
@@ -121,7 +121,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
         }
 
         [global::Android.Runtime.RegisterAttribute ("NM_getCustomInfo", "()Ljava/util/Map;", "GetNM_getCustomInfoHandler")]
-        public virtual global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> NM_getCustomInfo ()
+        public virtual unsafe global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> NM_getCustomInfo ()
         {
             const string __id = "NM_getCustomInfo.()Ljava/util/Map;";
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -143,7 +143,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
         }
 
         [global::Android.Runtime.RegisterAttribute ("NM_getDeviceId", "()Ljava/lang/String;", "GetNM_getDeviceIdHandler")]
-        public virtual string NM_getDeviceId ()
+        public virtual unsafe string NM_getDeviceId ()
         {
             const string __id = "NM_getDeviceId.()Ljava/lang/String;";
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -164,7 +164,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
         }
 
         [global::Android.Runtime.RegisterAttribute ("NM_getInstallId", "()Ljava/lang/String;", "GetNM_getInstallIdHandler")]
-        public virtual string NM_getInstallId ()
+        public virtual unsafe string NM_getInstallId ()
         {
             const string __id = "NM_getInstallId.()Ljava/lang/String;";
             var __rm = _members.InstanceMethods.InvokeVirtualObjectMethod (__id, this, null);
@@ -272,7 +272,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
         }
 
         [global::Android.Runtime.RegisterAttribute ("NM_pullSg", "()Ljava/lang/String;", "GetNM_pullSgHandler")]
-        public override string NM_pullSg ()
+        public override unsafe string NM_pullSg ()
         {
             const string __id = "NM_pullSg.()Ljava/lang/String;";
             // Abstract invocation always dispatches virtually, so the Java subclass's
@@ -365,7 +365,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Utils {
         }
 
         [global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
-        public HomeWatcherReceiver () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
+        public unsafe HomeWatcherReceiver () : base (global::System.IntPtr.Zero, global::Android.Runtime.JniHandleOwnership.DoNotTransfer)
         {
             const string __id = "()V";
             // This return applies when Java created the receiver first and then attached this

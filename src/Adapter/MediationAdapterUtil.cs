@@ -47,12 +47,12 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Adapter {
 		/// parameters in the same order as __args.
 		/// </summary>
 		[global::Android.Runtime.RegisterAttribute ("addNativeFeedMainView", "(Landroid/content/Context;ILcom/fenvadex/sdk/openadsdk/adapter/MediaView;Landroid/view/View;Ljava/util/List;)V", "")]
-		public static unsafe void AddNativeFeedMainView (global::Android.Content.Context p0, int p1, global::Com.Fenvadex.Sdk.Openadsdk.Adapter.MediaView p2, global::Android.Views.View p3, global::System.Collections.Generic.IList<global::Com.Fenvadex.Sdk.Openadsdk.Adapter.TTImage> p4)
+		public static unsafe void AddNativeFeedMainView (global::Android.Content.Context p0, int p1, global::Com.Fenvadex.Sdk.Openadsdk.Adapter.MediaView p2, global::Android.Views.View p3, global::System.Collections.Generic.IList<global::Com.Fenvadex.Sdk.Openadsdk.TTImage> p4)
 		{
 			// The managed list is turned into a local JNI reference. It is released in the finally
 			// block even if the Java call throws, so repeated calls do not exhaust the local
 			// reference table.
-			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.Fenvadex.Sdk.Openadsdk.Adapter.TTImage>.ToLocalJniHandle (p4);
+			IntPtr native_p4 = global::Android.Runtime.JavaList<global::Com.Fenvadex.Sdk.Openadsdk.TTImage>.ToLocalJniHandle (p4);
 			try {
 				// There are five slots, one per parameter in the descriptor. Their count and order
 				// must match it.

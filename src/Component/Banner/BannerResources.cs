@@ -747,7 +747,6 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner
 			}
 		}
 
-		[global::Android.Runtime.RegisterAttribute ("com/fenvadex/sdk/openadsdk/component/banner/R$string", DoNotGenerateAcw=true)]
 		public sealed partial class String : Java.Lang.Object
 		{
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.banner']/class[@name='R.string']/field[@name='ad']"

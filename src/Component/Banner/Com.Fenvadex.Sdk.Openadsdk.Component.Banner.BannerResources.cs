@@ -50,7 +50,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 		/// Maps this constructor to the Java no-argument constructor, whose JNI signature is ()V.
 		/// </summary>
 		[Register(".ctor", "()V", "")]
-		public BannerResources() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+		public unsafe BannerResources() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 			// A non-zero Handle means a Java peer already exists, for example when the runtime
 			// activates this type for an existing Java object. Creating another here would pair
 			// one managed instance with two Java objects.
@@ -130,7 +130,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 			}
 
 			[Register(".ctor", "()V", "")]
-			public Anim() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+			public unsafe Anim() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 				// Same rule as the outer constructor: an existing peer must not be replaced by a
 				// second Java object.
 				if (Handle != IntPtr.Zero)
@@ -481,7 +481,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 			}
 
 			[Register(".ctor", "()V", "")]
-			public Color() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+			public unsafe Color() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 				// Skips creation when a peer is already attached, so that one managed instance
 				// never owns two Java objects.
 				if (Handle != IntPtr.Zero)
@@ -553,7 +553,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 			}
 
 			[Register(".ctor", "()V", "")]
-			public Dimen() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
+			public unsafe Dimen() : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer) {
 				// Skips creation when a peer is already attached, so that one managed instance
 				// never owns two Java objects.
 				if (Handle != IntPtr.Zero)

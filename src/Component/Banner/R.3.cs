@@ -2,7 +2,7 @@
 
 namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 
-	public sealed partial class R : global::Java.Lang.Object {
+	public sealed partial class BannerResources : global::Java.Lang.Object {
 
 		public sealed partial class Id : global::Java.Lang.Object {
 

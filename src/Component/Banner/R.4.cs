@@ -3,7 +3,7 @@ using Android.Runtime;
 
 namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner
 {
-	public sealed partial class R : Java.Lang.Object
+	public sealed partial class BannerResources : Java.Lang.Object
 	{
 		public sealed partial class String : Java.Lang.Object
 		{

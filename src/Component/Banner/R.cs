@@ -10,13 +10,11 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 	/// <summary>
 	///  Wrapper class for the multi-dex R classes for com.fenvadex.sdk.openadsdk.component.banner
 	/// </summary>
-	[global::Android.Runtime.RegisterAttribute("com/fenvadex/sdk/openadsdk/component/banner/R", DoNotGenerateAcw=true)]
-	public sealed partial class R : global::Java.Lang.Object {
+	public sealed partial class BannerResources : global::Java.Lang.Object {
 		
 		/// <summary>
 		///  Wrapper class for the multi-dex R$drawable classes for com.fenvadex.sdk.openadsdk.component.banner
 		/// </summary>
-		[global::Android.Runtime.RegisterAttribute("com/fenvadex/sdk/openadsdk/component/banner/R$drawable", DoNotGenerateAcw=true)]
 		public sealed partial class Drawable : global::Java.Lang.Object {
 			
 			/// <summary>

@@ -5,10 +5,8 @@ using Java.Interop;
 namespace Com.Fenvadex.Sdk.Openadsdk.Component.Interaction
 {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.interaction']/class[@name='R']"
-	[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/component/interaction/R", DoNotGenerateAcw=true)]
 	public sealed partial class R : global::Java.Lang.Object {
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.interaction']/class[@name='R.id']"
-		[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/component/interaction/R$id", DoNotGenerateAcw=true)]
 		public sealed partial class Id : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.interaction']/class[@name='R.id']/field[@name='tt_info_layout']"
 			[Register ("tt_info_layout")]

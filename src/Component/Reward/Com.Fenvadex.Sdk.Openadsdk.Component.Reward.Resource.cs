@@ -303,7 +303,6 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward
 		}
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R.id']"
-		[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/component/reward/R$id", DoNotGenerateAcw=true)]
 		public sealed partial class Id : global::Java.Lang.Object {
 			// Metadata.xml XPath field reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R.id']/field[@name='cyvitix_banner_root_view']"
 			[Register ("cyvitix_banner_root_view")]

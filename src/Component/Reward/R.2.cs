@@ -1,5 +1,5 @@
 namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
-	public sealed partial class R : Java.Lang.Object {
+	public sealed partial class Resource : Java.Lang.Object {
 
 		public sealed partial class Id : Java.Lang.Object {
 

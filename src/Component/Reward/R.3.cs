@@ -4,7 +4,7 @@ using Java.Interop;
 namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward
 {
 
-	public sealed partial class R : global::Java.Lang.Object {
+	public sealed partial class Resource : global::Java.Lang.Object {
 
 		public sealed partial class String : global::Java.Lang.Object {
 

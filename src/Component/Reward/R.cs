@@ -3,7 +3,7 @@ using Android.Runtime;
 
 
 	namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
-		public sealed partial class R : global::Java.Lang.Object {
+		public sealed partial class Resource : global::Java.Lang.Object {
 
 
 			public sealed partial class Drawable : global::Java.Lang.Object {

@@ -8,6 +8,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward
 	{
 
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.fenvadex.sdk.openadsdk.component.reward']/class[@name='R.string']"
+		[global::Android.Runtime.Register ("com/fenvadex/sdk/openadsdk/component/reward/R$string", DoNotGenerateAcw=true)]
 		public sealed partial class String : global::Java.Lang.Object {
 
 			/// <summary>
