@@ -123,12 +123,10 @@ namespace Android.Net.Wifi {
 
 namespace StandIn {
 	/// <summary>The Java side of java.lang, java.util and the Android framework classes.</summary>
-	[JavaDefinitions]
 	static class FrameworkClasses {
-		static void Define ()
+		internal static void Define ()
 		{
-			JavaVM.Define ("java/lang/Object")
-				.Method ("toString.()Ljava/lang/String;", (self, args) => JavaVM.NewString (JavaVM.ToJavaString (self)));
+			JavaVM.Define ("java/lang/Object");
 			JavaVM.Define ("java/lang/String");
 			JavaVM.Define ("java/lang/Number");
 			JavaVM.Define ("java/lang/Boolean");

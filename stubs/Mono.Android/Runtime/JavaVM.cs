@@ -213,6 +213,7 @@ namespace StandIn {
 			if (defined)
 				return;
 			defined = true;
+			FrameworkClasses.Define ();
 			foreach (var t in typeof (JavaVM).Assembly.GetTypes ().Where (t => t.GetCustomAttribute<JavaDefinitionsAttribute> () != null))
 				t.GetMethod ("Define", BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic).Invoke (null, null);
 		}
@@ -537,7 +538,8 @@ namespace StandIn {
 		}
 	}
 
-	/// <summary>Marks a static class whose static Define () declares stand-in Java classes.</summary>
+	/// <summary>Marks a static class whose static Define () declares stand-in Java classes; they run
+	/// after the framework classes are defined, so they may add methods to those.</summary>
 	[AttributeUsage (AttributeTargets.Class)]
 	public sealed class JavaDefinitionsAttribute : Attribute {
 	}
