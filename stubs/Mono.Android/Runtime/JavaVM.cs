@@ -87,6 +87,12 @@ namespace StandIn {
 
 		public object GetStatic (string name)
 		{
+			lock (staticFields)
+				return GetStaticLocked (name);
+		}
+
+		object GetStaticLocked (string name)
+		{
 			for (var c = this; c != null; c = c.Super) {
 				if (c.staticFields.TryGetValue (name, out var v))
 					return v;
@@ -98,12 +104,14 @@ namespace StandIn {
 
 		public void SetStatic (string name, object value)
 		{
-			GetStatic (name);
-			for (var c = this; c != null; c = c.Super)
-				if (c.staticFields.ContainsKey (name)) {
-					c.staticFields [name] = value;
-					return;
-				}
+			lock (staticFields) {
+				GetStaticLocked (name);
+				for (var c = this; c != null; c = c.Super)
+					if (c.staticFields.ContainsKey (name)) {
+						c.staticFields [name] = value;
+						return;
+					}
+			}
 		}
 
 		/// <summary>Finds "name.(sig)ret" in this class, its superclasses and its interfaces.</summary>
