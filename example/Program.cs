@@ -1,5 +1,5 @@
-// A short example of an app using the binding: it configures the SDK and describes two ad requests,
-// then prints what the built objects hold. It runs on the stand-ins in stubs/ (see README).
+// A short example of an app using the binding: it configures the SDK, describes two ad requests and
+// prints what the built objects hold, then follows a rewarded video. It runs on the stand-ins in stubs/ (see README).
 using System;
 using Android.Runtime;
 using Com.Fenvadex.Sdk.Openadsdk;
