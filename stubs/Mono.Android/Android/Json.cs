@@ -13,9 +13,6 @@ namespace Org.Json {
 
 		public virtual string OptString (string name)
 			=> JavaVM.Str (JavaVM.Call (JavaVM.Get (Handle), "optString.(Ljava/lang/String;)Ljava/lang/String;", name));
-
-		public virtual int OptInt (string name)
-			=> (int) JavaVM.Call (JavaVM.Get (Handle), "optInt.(Ljava/lang/String;)I", name);
 	}
 }
 
@@ -55,10 +52,6 @@ namespace StandIn {
 				.Method ("optString.(Ljava/lang/String;)Ljava/lang/String;", (self, args) => {
 					var v = Opt (self, JavaVM.Str (args [0]));
 					return v == null ? "" : v is string || v is JavaObject ? v : Quote (v);
-				})
-				.Method ("optInt.(Ljava/lang/String;)I", (self, args) => {
-					var v = Opt (self, JavaVM.Str (args [0]));
-					return v is ValueType ? Convert.ToInt32 (v) : int.TryParse (JavaVM.Str (v), out var n) ? n : 0;
 				})
 				.Method ("toString.()Ljava/lang/String;", (self, args)
 					=> "{" + string.Join (",", Values (self).Select (e => Quote (e.Key) + ":" + Quote (e.Value))) + "}");

@@ -145,11 +145,8 @@ namespace Android.Runtime {
 		public static unsafe IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, JValue* parms) => JavaVM.ToHandle (Call (jobject, jmethod, parms));
 		public static IntPtr CallObjectMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => JavaVM.ToHandle (Call (jobject, jmethod, parms));
 		public static unsafe int CallIntMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToInt32 (JavaVM.Unbox (Call (jobject, jmethod, (JValue*) null)));
-		public static int CallIntMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Convert.ToInt32 (JavaVM.Unbox (Call (jobject, jmethod, parms)));
 		public static unsafe double CallDoubleMethod (IntPtr jobject, IntPtr jmethod) => Convert.ToDouble (JavaVM.Unbox (Call (jobject, jmethod, (JValue*) null)));
 		public static bool CallBooleanMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Convert.ToBoolean (JavaVM.Unbox (Call (jobject, jmethod, parms)));
-		public static long CallLongMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Convert.ToInt64 (JavaVM.Unbox (Call (jobject, jmethod, parms)));
-		public static float CallFloatMethod (IntPtr jobject, IntPtr jmethod, params JValue [] parms) => Convert.ToSingle (JavaVM.Unbox (Call (jobject, jmethod, parms)));
 
 		public static IntPtr StartCreateInstance (string jniClassName, string jniCtorSignature, params JValue [] constructorParameters)
 			=> JavaVM.Allocate (JavaVM.FindClass (jniClassName)).Handle;

@@ -79,12 +79,6 @@ namespace StandIn {
 			return this;
 		}
 
-		public JavaClass Static (string name, object value)
-		{
-			staticFields [name] = value;
-			return this;
-		}
-
 		public object GetStatic (string name)
 		{
 			lock (staticFields)
