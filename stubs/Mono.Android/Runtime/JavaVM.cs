@@ -1,7 +1,7 @@
 // Stand-in for the Java VM that the .NET for Android runtime talks to (no JVM exists here): an
 // in-process table of Java objects under non-zero handles, the Java classes that the stand-in
 // declares, and the dispatch of Java calls, to a Java body written in C# or, for an object with a
-// managed peer, through the peer's Register connector to the binding's n_* handler (DESIGN.md).
+// managed peer, through the peer's Register connector to the binding's n_* handler.
 using System;
 using System.Collections.Generic;
 using System.Linq;

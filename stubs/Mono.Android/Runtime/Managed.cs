@@ -1,6 +1,6 @@
 // Stand-in for the .NET for Android runtime's type map and native-method registration: finds the
 // managed types named in Register attributes, and calls the binding's connector (GetXxxHandler)
-// and the n_* handler it returns when Java calls a method of a managed peer (DESIGN.md rules 5, 7).
+// and the n_* handler it returns when Java calls a method of a managed peer.
 using System;
 using System.Collections.Generic;
 using System.Linq;
