@@ -247,7 +247,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 			{
 				// A non-zero handle means a Java object already backs this wrapper, so no second
 				// instance is created.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				try {
