@@ -31,7 +31,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Adapter {
 		[global::Android.Runtime.RegisterAttribute (".ctor", "()V", "")]
 		public unsafe MediationAdapterUtil () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -34,7 +34,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Base {
 		{
 			// A non-zero handle means a Java object already backs this wrapper, so no second one
 			// is created.
-			if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 				return;
 
 			try {

@@ -599,7 +599,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
 			{
 				// A non-zero handle means a Java object already backs this wrapper. Creating
 				// another one here would leave two Java instances for one managed object.
-				if (((global::Java.Interop.IJavaPeerable) this).Handle != IntPtr.Zero)
+				if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
 					return;
 
 				try {
