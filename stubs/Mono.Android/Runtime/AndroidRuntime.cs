@@ -16,8 +16,8 @@ namespace Android.Runtime {
 		TransferGlobalRef = 2,
 	}
 
-	/// <summary>Takes Handle from IJavaPeerable, so that a bound interface listing both has one Handle.</summary>
-	public interface IJavaObject : Java.Interop.IJavaPeerable {
+	public interface IJavaObject : IDisposable {
+		IntPtr Handle { get; }
 	}
 
 	[AttributeUsage (AttributeTargets.Class | AttributeTargets.Interface | AttributeTargets.Method | AttributeTargets.Constructor | AttributeTargets.Property | AttributeTargets.Field, AllowMultiple = false)]

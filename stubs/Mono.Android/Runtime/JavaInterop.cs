@@ -8,8 +8,7 @@ using StandIn;
 namespace Java.Interop {
 
 	public interface IJavaPeerable : IDisposable {
-		/// <summary>Not on the real interface; four sites of the binding read it.</summary>
-		IntPtr Handle { get; }
+		JniObjectReference PeerReference { get; }
 	}
 
 	public struct JniObjectReference {
@@ -114,20 +113,20 @@ namespace Java.Interop {
 
 			public unsafe void FinishCreateInstance (string constructorSignature, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				var o = JavaVM.Get (self.Handle);
+				var o = JavaVM.Get (self.PeerReference.Handle);
 				JavaVM.RunConstructor (o, members.Class, constructorSignature, JniArgumentValue.Read (constructorSignature, parameters));
 			}
 
 			unsafe object Virtual (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				var o = JavaVM.Get (self.Handle) ?? throw new JavaException ("java/lang/NullPointerException", encodedMember);
+				var o = JavaVM.Get (self.PeerReference.Handle) ?? throw new JavaException ("java/lang/NullPointerException", encodedMember);
 				var cls = o.Class.IsAssignableTo (members.Class) ? o.Class : members.Class;
 				return JavaVM.CallJava (o, cls, encodedMember, JniArgumentValue.Read (Signature (encodedMember), parameters));
 			}
 
 			unsafe object Abstract (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)
 			{
-				return JavaVM.Call (JavaVM.Get (self.Handle), encodedMember, JniArgumentValue.Read (Signature (encodedMember), parameters));
+				return JavaVM.Call (JavaVM.Get (self.PeerReference.Handle), encodedMember, JniArgumentValue.Read (Signature (encodedMember), parameters));
 			}
 
 			public unsafe JniObjectReference InvokeVirtualObjectMethod (string encodedMember, IJavaPeerable self, JniArgumentValue* parameters)

@@ -25,6 +25,8 @@ namespace Java.Lang {
 
 		public IntPtr Handle => handle;
 
+		public JniObjectReference PeerReference => new JniObjectReference (handle);
+
 		public virtual JniPeerMembers JniPeerMembers => null;
 
 		protected virtual IntPtr ThresholdClass => IntPtr.Zero;
