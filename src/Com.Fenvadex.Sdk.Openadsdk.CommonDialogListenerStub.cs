@@ -157,10 +157,10 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 			try {
 				// StartCreateInstance gets GetType(), so a managed subclass is created through its
 				// own Java callable wrapper, not the bare Stub.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference is handed over to this object, which converts it to its own
 				// reference; the local must not be deleted afterwards.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}

@@ -91,10 +91,10 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 
 			try {
 				// GetType() makes a managed subclass create its own Java callable wrapper.
-				JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// The local reference's ownership passes to this object; it must not be deleted
 				// afterwards.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
