@@ -145,7 +145,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 		static IntPtr n_AsBinder (IntPtr jnienv, IntPtr native__this)
 		{
 			global::Com.Fenvadex.Sdk.Openadsdk.ICommonPermissionListener __this = global::Java.Lang.Object.GetObject<global::Com.Fenvadex.Sdk.Openadsdk.ICommonPermissionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
-			return JNIEnv.ToLocalJniHandle (((global::Android.OS.IInterface) __this).AsBinder ());
+			return JNIEnv.ToLocalJniHandle (__this.AsBinder ());
 		}
 #pragma warning restore 0169
 
