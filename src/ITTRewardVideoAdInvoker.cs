@@ -127,7 +127,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk {
 				// CallObjectMethod returns a local reference. TransferLocalRef hands it to
 				// FromJniHandle, which takes ownership, so it is not deleted here. A null Java map
 				// yields null.
-				return (global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object>?) global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getMediaExtraInfo), JniHandleOwnership.TransferLocalRef);
+				return global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getMediaExtraInfo), JniHandleOwnership.TransferLocalRef);
 			}
 		}
 
