@@ -36,11 +36,10 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// halves have to match the Java declaration. If the field is renamed, removed
 					// or declared with another type, the lookup fails with a Java exception
 					// instead of returning an id.
-					int m = _members.StaticFields.GetInt32Value("tt_info_layout.I");
 					// The value is returned unchecked. No range, sign or zero test is made, so
 					// whatever number the Java field holds, including one stored through the
 					// setter, reaches the caller unchanged.
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_info_layout.I");
 				}
 				// A write changes the static field on the Java class itself, not a copy held on
 				// the managed side. Java code in the kit and every later managed read therefore
@@ -75,8 +74,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// field. The C# property name can be changed freely, but the two strings
 					// cannot, and they must name the same field. Every property in this class
 					// follows the same rule.
-					int m = _members.StaticFields.GetInt32Value("tt_insert_ad_img.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_insert_ad_img.I");
 				}
 				// Any int is accepted and written as is. Nothing here rejects zero, negative
 				// numbers or an id already used by another property, so two properties can end up
@@ -102,8 +100,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_insert_ad_logo.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_insert_ad_logo.I");
 				}
 				// Reads and writes are not locked here. A thread that reads this id while another
 				// thread writes it may still get the old number. Code that changes ids at runtime
@@ -129,8 +126,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_insert_ad_text.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_insert_ad_text.I");
 				}
 				set
 				{
@@ -153,8 +149,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_insert_dislike_icon_img.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_insert_dislike_icon_img.I");
 				}
 				set
 				{
@@ -177,8 +172,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_insert_express_ad_fl.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_insert_express_ad_fl.I");
 				}
 				set
 				{
@@ -201,8 +195,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_install_btn_no.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_install_btn_no.I");
 				}
 				set
 				{
@@ -225,8 +218,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_install_btn_yes.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_install_btn_yes.I");
 				}
 				set
 				{
@@ -249,8 +241,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_install_content.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_install_content.I");
 				}
 				set
 				{
@@ -273,8 +264,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_install_title.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_install_title.I");
 				}
 				set
 				{
@@ -297,8 +287,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_item_arrow.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_item_arrow.I");
 				}
 				set
 				{
@@ -321,8 +310,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_item_tv.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_item_tv.I");
 				}
 				set
 				{
@@ -345,8 +333,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_layout_image_group.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_layout_image_group.I");
 				}
 				set
 				{
@@ -369,8 +356,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_main_image.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_main_image.I");
 				}
 				set
 				{
@@ -393,8 +379,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_message.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_message.I");
 				}
 				set
 				{
@@ -417,8 +402,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_container.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_container.I");
 				}
 				set
 				{
@@ -444,8 +428,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// "tt_native_video_frame" and "tt_native_video_container"
 					// (TtNativeVideoContainer) name different fields. Their keys differ only in
 					// the last word, so any edit to one string must be checked against the other.
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_frame.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_frame.I");
 				}
 				set
 				{
@@ -468,8 +451,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_img_cover.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_img_cover.I");
 				}
 				set
 				{
@@ -496,8 +478,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// the Java field name and must stay exactly as written, even though most other
 					// keys are all lower case and the managed property is PascalCase. Lower-casing
 					// it to match its neighbours would stop the field from resolving.
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_img_cover_viewStub.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_img_cover_viewStub.I");
 				}
 				set
 				{
@@ -520,8 +501,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_img_id.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_img_id.I");
 				}
 				set
 				{
@@ -544,8 +524,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_layout.I");
 				}
 				set
 				{
@@ -568,8 +547,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_play.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_play.I");
 				}
 				set
 				{
@@ -592,8 +570,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_native_video_titlebar.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_native_video_titlebar.I");
 				}
 				set
 				{
@@ -620,8 +597,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// "tt_negtive" must keep this exact spelling unless the Java field is renamed
 					// to match in the same change. Renaming the managed property TtNegtive is the
 					// only safe edit that can be made on this side alone.
-					int m = _members.StaticFields.GetInt32Value("tt_negtive.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_negtive.I");
 				}
 				set
 				{
@@ -644,8 +620,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_btn.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_btn.I");
 				}
 				set
 				{
@@ -668,8 +643,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_close_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_close_layout.I");
 				}
 				set
 				{
@@ -692,8 +666,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_content.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_content.I");
 				}
 				set
 				{
@@ -716,8 +689,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_content_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_content_layout.I");
 				}
 				set
 				{
@@ -740,8 +712,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_icon.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_icon.I");
 				}
 				set
 				{
@@ -768,8 +739,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// "tt_pangle_ad_icon" (TtPangleAdIcon). A key that is a prefix of another
 					// still resolves only to the exact field it names. Trimming or extending
 					// either string by mistake points the property at a neighbouring id.
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_icon_adapter.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_icon_adapter.I");
 				}
 				set
 				{
@@ -792,8 +762,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_image_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_image_layout.I");
 				}
 				set
 				{
@@ -816,8 +785,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_logo.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_logo.I");
 				}
 				set
 				{
@@ -840,8 +808,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_main_img.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_main_img.I");
 				}
 				set
 				{
@@ -864,8 +831,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_root.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_root.I");
 				}
 				set
 				{
@@ -888,8 +854,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_score.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_score.I");
 				}
 				set
 				{
@@ -912,8 +877,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_score_num.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_score_num.I");
 				}
 				set
 				{
@@ -936,8 +900,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_pangle_ad_title.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_pangle_ad_title.I");
 				}
 				set
 				{
@@ -960,8 +923,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_playable_ad_close.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_playable_ad_close.I");
 				}
 				set
 				{
@@ -984,8 +946,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_playable_ad_close_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_playable_ad_close_layout.I");
 				}
 				set
 				{
@@ -1011,8 +972,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// TtPositive and TtNegtive read two independent fields. Each key names only
 					// its own field, so swapping the strings would quietly swap the ids the two
 					// properties return, and nothing here would report it.
-					int m = _members.StaticFields.GetInt32Value("tt_positive.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_positive.I");
 				}
 				set
 				{
@@ -1035,8 +995,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_privacy_accept_btn.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_privacy_accept_btn.I");
 				}
 				set
 				{
@@ -1059,8 +1018,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_privacy_back.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_privacy_back.I");
 				}
 				set
 				{
@@ -1083,8 +1041,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_privacy_back_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_privacy_back_layout.I");
 				}
 				set
 				{
@@ -1107,8 +1064,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_privacy_introduce_msg.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_privacy_introduce_msg.I");
 				}
 				set
 				{
@@ -1131,8 +1087,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_privacy_reject_btn.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_privacy_reject_btn.I");
 				}
 				set
 				{
@@ -1155,8 +1110,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_privacy_webview.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_privacy_webview.I");
 				}
 				set
 				{
@@ -1179,8 +1133,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_rl_download.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_rl_download.I");
 				}
 				set
 				{
@@ -1203,8 +1156,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_root_view.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_root_view.I");
 				}
 				set
 				{
@@ -1227,8 +1179,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_score_val.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_score_val.I");
 				}
 				set
 				{
@@ -1251,8 +1202,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_splash_ad_gif.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_splash_ad_gif.I");
 				}
 				set
 				{
@@ -1275,8 +1225,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_splash_express_container.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_splash_express_container.I");
 				}
 				set
 				{
@@ -1299,8 +1248,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_splash_skip_btn.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_splash_skip_btn.I");
 				}
 				set
 				{
@@ -1323,8 +1271,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_splash_video_ad_mute.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_splash_video_ad_mute.I");
 				}
 				set
 				{
@@ -1350,8 +1297,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// "tt_splash_video_container" and "tt_splash_express_container"
 					// (TtSplashExpressContainer) are separate fields. Each splash container id
 					// must come from its own property, and the keys must not be exchanged.
-					int m = _members.StaticFields.GetInt32Value("tt_splash_video_container.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_splash_video_container.I");
 				}
 				set
 				{
@@ -1374,8 +1320,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_title.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_title.I");
 				}
 				set
 				{
@@ -1398,8 +1343,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_titlebar_back.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_back.I");
 				}
 				set
 				{
@@ -1422,8 +1366,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_titlebar_close.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close.I");
 				}
 				set
 				{
@@ -1446,8 +1389,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_titlebar_title.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_title.I");
 				}
 				set
 				{
@@ -1470,8 +1412,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_bottom_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_bottom_layout.I");
 				}
 				set
 				{
@@ -1494,8 +1435,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_button.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_button.I");
 				}
 				set
 				{
@@ -1518,8 +1458,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_button_draw.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_button_draw.I");
 				}
 				set
 				{
@@ -1542,8 +1481,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_close.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_close.I");
 				}
 				set
 				{
@@ -1566,8 +1504,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_cover.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_cover.I");
 				}
 				set
 				{
@@ -1590,8 +1527,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_cover_center_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_cover_center_layout.I");
 				}
 				set
 				{
@@ -1618,8 +1554,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// "tt_video_ad_cover_center_layout", read by TtVideoAdCoverCenterLayout. Both
 					// keys resolve, so a mix-up gives a wrong id rather than a failure. The same
 					// holds for "tt_video_ad_button" and "tt_video_ad_button_draw".
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_cover_center_layout_draw.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_cover_center_layout_draw.I");
 				}
 				set
 				{
@@ -1646,8 +1581,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					// separate Java fields that differ only by the final "s". Both resolve, so
 					// mixing the two strings up would return the wrong view id with no error at
 					// all.
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_covers.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_covers.I");
 				}
 				set
 				{
@@ -1670,8 +1604,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_finish_cover_image.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_finish_cover_image.I");
 				}
 				set
 				{
@@ -1694,8 +1627,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_full_screen.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_full_screen.I");
 				}
 				set
 				{
@@ -1718,8 +1650,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_logo_image.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_logo_image.I");
 				}
 				set
 				{
@@ -1742,8 +1673,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_name.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_name.I");
 				}
 				set
 				{
@@ -1766,8 +1696,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_ad_replay.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_ad_replay.I");
 				}
 				set
 				{
@@ -1790,8 +1719,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_back.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_back.I");
 				}
 				set
 				{
@@ -1814,8 +1742,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_btn_ad_image_tv.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_btn_ad_image_tv.I");
 				}
 				set
 				{
@@ -1838,8 +1765,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_close.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_close.I");
 				}
 				set
 				{
@@ -1862,8 +1788,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_current_time.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_current_time.I");
 				}
 				set
 				{
@@ -1888,8 +1813,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 				{
 					// As with TtNativeVideoImgCoverViewStub, the mixed-case "viewStub" ending
 					// belongs to the Java field name and has to be kept exactly.
-					int m = _members.StaticFields.GetInt32Value("tt_video_draw_layout_viewStub.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_draw_layout_viewStub.I");
 				}
 				set
 				{
@@ -1912,8 +1836,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_fullscreen_back.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_fullscreen_back.I");
 				}
 				set
 				{
@@ -1936,8 +1859,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_loading_cover_image.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_loading_cover_image.I");
 				}
 				set
 				{
@@ -1960,8 +1882,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_loading_progress.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_loading_progress.I");
 				}
 				set
 				{
@@ -1984,8 +1905,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_loading_retry.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_loading_retry.I");
 				}
 				set
 				{
@@ -2008,8 +1928,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_loading_retry_layout.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_loading_retry_layout.I");
 				}
 				set
 				{
@@ -2032,8 +1951,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_play.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_play.I");
 				}
 				set
 				{
@@ -2056,8 +1974,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			{
 				get
 				{
-					int m = _members.StaticFields.GetInt32Value("tt_video_progress.I");
-					return m;
+					return _members.StaticFields.GetInt32Value("tt_video_progress.I");
 				}
 				set
 				{

@@ -19,8 +19,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 				// where ".I" marks a Java int. Both parts must match the field in the Java class,
 				// or the lookup fails when the property is used.
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_retry.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_retry.I");
 				}
 				// A write replaces the static field for the whole running process, so every Java
 				// or managed reader that reads it afterwards sees the new id. Reads made before
@@ -41,8 +40,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_retry_des")]
 			public static int TtVideoRetryDes {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_retry_des.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_retry_des.I");
 				}
 				set {
 					try {
@@ -55,8 +53,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_seekbar")]
 			public static int TtVideoSeekbar {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_seekbar.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_seekbar.I");
 				}
 				set {
 					try {
@@ -69,8 +66,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_time_left_time")]
 			public static int TtVideoTimeLeftTime {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_time_left_time.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_time_left_time.I");
 				}
 				set {
 					try {
@@ -83,8 +79,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_time_play")]
 			public static int TtVideoTimePlay {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_time_play.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_time_play.I");
 				}
 				set {
 					try {
@@ -97,8 +92,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_title")]
 			public static int TtVideoTitle {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_title.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_title.I");
 				}
 				set {
 					try {
@@ -111,8 +105,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_top_layout")]
 			public static int TtVideoTopLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_top_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_top_layout.I");
 				}
 				set {
 					try {
@@ -125,8 +118,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_top_title")]
 			public static int TtVideoTopTitle {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_top_title.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_top_title.I");
 				}
 				set {
 					try {
@@ -139,8 +131,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_continue_play_btn")]
 			public static int TtVideoTrafficContinuePlayBtn {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_continue_play_btn.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_continue_play_btn.I");
 				}
 				set {
 					try {
@@ -153,8 +144,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_continue_play_tv")]
 			public static int TtVideoTrafficContinuePlayTv {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_continue_play_tv.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_continue_play_tv.I");
 				}
 				set {
 					try {
@@ -167,8 +157,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_tip_layout")]
 			public static int TtVideoTrafficTipLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_tip_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_tip_layout.I");
 				}
 				set {
 					try {
@@ -185,8 +174,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_tip_layout_viewStub")]
 			public static int TtVideoTrafficTipLayoutViewStub {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_tip_layout_viewStub.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_tip_layout_viewStub.I");
 				}
 				set {
 					try {
@@ -199,8 +187,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_tip_tv")]
 			public static int TtVideoTrafficTipTv {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_tip_tv.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Id._members.StaticFields.GetInt32Value ("tt_video_traffic_tip_tv.I");
 				}
 				set {
 					try {
@@ -299,8 +286,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_progress_max")]
 			public static int TtVideoProgressMax {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Integer._members.StaticFields.GetInt32Value ("tt_video_progress_max.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Integer._members.StaticFields.GetInt32Value ("tt_video_progress_max.I");
 				}
 				set {
 					try {
@@ -368,8 +354,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_activity_ttlandingpage")]
 			public static int TtActivityTtlandingpage {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_ttlandingpage.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_ttlandingpage.I");
 				}
 				set {
 					try {
@@ -382,8 +367,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_activity_ttlandingpage_playable")]
 			public static int TtActivityTtlandingpagePlayable {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_ttlandingpage_playable.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_ttlandingpage_playable.I");
 				}
 				set {
 					try {
@@ -396,8 +380,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_activity_videolandingpage")]
 			public static int TtActivityVideolandingpage {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_videolandingpage.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_videolandingpage.I");
 				}
 				set {
 					try {
@@ -410,8 +393,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_activity_website")]
 			public static int TtActivityWebsite {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_website.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_activity_website.I");
 				}
 				set {
 					try {
@@ -424,8 +406,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_ad")]
 			public static int TtBackupAd {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad.I");
 				}
 				set {
 					try {
@@ -438,8 +419,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_ad1")]
 			public static int TtBackupAd1 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad1.I");
 				}
 				set {
 					try {
@@ -452,8 +432,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_ad2")]
 			public static int TtBackupAd2 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad2.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad2.I");
 				}
 				set {
 					try {
@@ -466,8 +445,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_ad_round_top_right")]
 			public static int TtBackupAdRoundTopRight {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad_round_top_right.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_ad_round_top_right.I");
 				}
 				set {
 					try {
@@ -480,8 +458,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_banner_layout1")]
 			public static int TtBackupBannerLayout1 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout1.I");
 				}
 				set {
 					try {
@@ -494,8 +471,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_banner_layout2")]
 			public static int TtBackupBannerLayout2 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout2.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout2.I");
 				}
 				set {
 					try {
@@ -508,8 +484,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_banner_layout3")]
 			public static int TtBackupBannerLayout3 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout3.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout3.I");
 				}
 				set {
 					try {
@@ -522,8 +497,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_banner_layout4")]
 			public static int TtBackupBannerLayout4 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout4.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout4.I");
 				}
 				set {
 					try {
@@ -536,8 +510,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_banner_layout4_video")]
 			public static int TtBackupBannerLayout4Video {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout4_video.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_banner_layout4_video.I");
 				}
 				set {
 					try {
@@ -550,8 +523,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_draw")]
 			public static int TtBackupDraw {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_draw.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_draw.I");
 				}
 				set {
 					try {
@@ -564,8 +536,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_feed_horizontal")]
 			public static int TtBackupFeedHorizontal {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_horizontal.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_horizontal.I");
 				}
 				set {
 					try {
@@ -578,8 +549,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_feed_img_group")]
 			public static int TtBackupFeedImgGroup {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_img_group.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_img_group.I");
 				}
 				set {
 					try {
@@ -592,8 +562,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_feed_img_small")]
 			public static int TtBackupFeedImgSmall {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_img_small.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_img_small.I");
 				}
 				set {
 					try {
@@ -606,8 +575,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_feed_vertical")]
 			public static int TtBackupFeedVertical {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_vertical.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_vertical.I");
 				}
 				set {
 					try {
@@ -620,8 +588,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_feed_video")]
 			public static int TtBackupFeedVideo {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_video.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_feed_video.I");
 				}
 				set {
 					try {
@@ -634,8 +601,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_full_reward")]
 			public static int TtBackupFullReward {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_full_reward.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_full_reward.I");
 				}
 				set {
 					try {
@@ -648,8 +614,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout1")]
 			public static int TtBackupInsertLayout1 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout1.I");
 				}
 				set {
 					try {
@@ -662,8 +627,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout2")]
 			public static int TtBackupInsertLayout2 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout2.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout2.I");
 				}
 				set {
 					try {
@@ -676,8 +640,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout2_3")]
 			public static int TtBackupInsertLayout23 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout2_3.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout2_3.I");
 				}
 				set {
 					try {
@@ -694,8 +657,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout2_image_1_1")]
 			public static int TtBackupInsertLayout2Image11 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout2_image_1_1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout2_image_1_1.I");
 				}
 				set {
 					try {
@@ -708,8 +670,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout3")]
 			public static int TtBackupInsertLayout3 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout3.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout3.I");
 				}
 				set {
 					try {
@@ -727,8 +688,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout3_2_image_191_1")]
 			public static int TtBackupInsertLayout32Image1911 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout3_2_image_191_1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout3_2_image_191_1.I");
 				}
 				set {
 					try {
@@ -741,8 +701,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_backup_insert_layout3_2_image_1_1")]
 			public static int TtBackupInsertLayout32Image11 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout3_2_image_1_1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_backup_insert_layout3_2_image_1_1.I");
 				}
 				set {
 					try {
@@ -755,8 +714,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_browser_download_layout")]
 			public static int TtBrowserDownloadLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_browser_download_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_browser_download_layout.I");
 				}
 				set {
 					try {
@@ -769,8 +727,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_browser_titlebar")]
 			public static int TtBrowserTitlebar {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_browser_titlebar.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_browser_titlebar.I");
 				}
 				set {
 					try {
@@ -783,8 +740,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_browser_titlebar_for_dark")]
 			public static int TtBrowserTitlebarForDark {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_browser_titlebar_for_dark.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_browser_titlebar_for_dark.I");
 				}
 				set {
 					try {
@@ -797,8 +753,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_custom_dailog_layout")]
 			public static int TtCustomDailogLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_custom_dailog_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_custom_dailog_layout.I");
 				}
 				set {
 					try {
@@ -811,8 +766,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_dialog_listview_item")]
 			public static int TtDialogListviewItem {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_dialog_listview_item.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_dialog_listview_item.I");
 				}
 				set {
 					try {
@@ -825,8 +779,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_dislike_dialog_layout")]
 			public static int TtDislikeDialogLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_dislike_dialog_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_dislike_dialog_layout.I");
 				}
 				set {
 					try {
@@ -839,8 +792,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_insert_ad_layout")]
 			public static int TtInsertAdLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_insert_ad_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_insert_ad_layout.I");
 				}
 				set {
 					try {
@@ -853,8 +805,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_install_dialog_layout")]
 			public static int TtInstallDialogLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_install_dialog_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_install_dialog_layout.I");
 				}
 				set {
 					try {
@@ -867,8 +818,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_native_video_ad_view")]
 			public static int TtNativeVideoAdView {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_native_video_ad_view.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_native_video_ad_view.I");
 				}
 				set {
 					try {
@@ -881,8 +831,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_native_video_img_cover_layout")]
 			public static int TtNativeVideoImgCoverLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_native_video_img_cover_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_native_video_img_cover_layout.I");
 				}
 				set {
 					try {
@@ -895,8 +844,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_cyvitix_ad_banner_layout_600_150")]
 			public static int TtCyvitixAdBannerLayout600150 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_banner_layout_600_150.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_banner_layout_600_150.I");
 				}
 				set {
 					try {
@@ -909,8 +857,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_cyvitix_ad_banner_layout_600_300")]
 			public static int TtCyvitixAdBannerLayout600300 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_banner_layout_600_300.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_banner_layout_600_300.I");
 				}
 				set {
 					try {
@@ -923,8 +870,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_cyvitix_ad_instersitial_layout_2_3")]
 			public static int TtCyvitixAdInstersitialLayout23 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_instersitial_layout_2_3.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_instersitial_layout_2_3.I");
 				}
 				set {
 					try {
@@ -937,8 +883,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_cyvitix_ad_instersitial_layout_3_2")]
 			public static int TtCyvitixAdInstersitialLayout32 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_instersitial_layout_3_2.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_instersitial_layout_3_2.I");
 				}
 				set {
 					try {
@@ -955,8 +900,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_cyvitix_ad_instersitial_layout_3_2_1_1")]
 			public static int TtCyvitixAdInstersitialLayout3211 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_instersitial_layout_3_2_1_1.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_ad_instersitial_layout_3_2_1_1.I");
 				}
 				set {
 					try {
@@ -969,8 +913,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_cyvitix_native_image_video_layout")]
 			public static int TtCyvitixNativeImageVideoLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_native_image_video_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_cyvitix_native_image_video_layout.I");
 				}
 				set {
 					try {
@@ -983,8 +926,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_privacy_dialog")]
 			public static int TtPrivacyDialog {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_privacy_dialog.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_privacy_dialog.I");
 				}
 				set {
 					try {
@@ -997,8 +939,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_splash_view")]
 			public static int TtSplashView {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_splash_view.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_splash_view.I");
 				}
 				set {
 					try {
@@ -1011,8 +952,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_ad_cover_layout")]
 			public static int TtVideoAdCoverLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_ad_cover_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_ad_cover_layout.I");
 				}
 				set {
 					try {
@@ -1025,8 +965,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_detail_layout")]
 			public static int TtVideoDetailLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_detail_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_detail_layout.I");
 				}
 				set {
 					try {
@@ -1039,8 +978,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_draw_btn_layout")]
 			public static int TtVideoDrawBtnLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_draw_btn_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_draw_btn_layout.I");
 				}
 				set {
 					try {
@@ -1053,8 +991,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_play_layout_for_live")]
 			public static int TtVideoPlayLayoutForLive {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_play_layout_for_live.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_play_layout_for_live.I");
 				}
 				set {
 					try {
@@ -1067,8 +1004,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_tip")]
 			public static int TtVideoTrafficTip {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_traffic_tip.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_traffic_tip.I");
 				}
 				set {
 					try {
@@ -1081,8 +1017,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("tt_video_traffic_tips_layout")]
 			public static int TtVideoTrafficTipsLayout {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_traffic_tips_layout.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.Layout._members.StaticFields.GetInt32Value ("tt_video_traffic_tips_layout.I");
 				}
 				set {
 					try {
@@ -1146,8 +1081,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("ad")]
 			public static int Ad {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.String._members.StaticFields.GetInt32Value ("ad.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.String._members.StaticFields.GetInt32Value ("ad.I");
 				}
 				// Writing makes later readers of this field use another string resource. The text
 				// of the existing resource is not changed.
@@ -1162,8 +1096,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("no_thank_you")]
 			public static int NoThankYou {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.String._members.StaticFields.GetInt32Value ("no_thank_you.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.String._members.StaticFields.GetInt32Value ("no_thank_you.I");
 				}
 				set {
 					try {
@@ -1180,8 +1113,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 			[Register ("star_4_8")]
 			public static int Star48 {
 				get {
-					int m = global::Com.Fenvadex.Sdk.Openadsdk.R.String._members.StaticFields.GetInt32Value ("star_4_8.I");
-					return m;
+					return global::Com.Fenvadex.Sdk.Openadsdk.R.String._members.StaticFields.GetInt32Value ("star_4_8.I");
 				}
 				set {
 					try {
