@@ -256,11 +256,11 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 
 				try {
 					// this.GetType() is always Id here, because the class is sealed.
-					global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
 					// TransferLocalRef hands the local JNI reference to this wrapper, which takes
 					// ownership of it. The local reference must not be used or released by this
 					// code after the call.
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					// Start, SetHandle, Finish must stay in this order, because
 					// FinishCreateInstance works on a wrapper that already holds the handle.
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
@@ -331,8 +331,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					return;
 
 				try {
-					global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -1061,8 +1061,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk
 					return;
 
 				try {
-					global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
-					SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}

@@ -248,16 +248,16 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Banner {
         if (Handle != IntPtr.Zero)
           return;
 
-        global::Java.Interop.JniObjectReference o;
+        global::Java.Interop.JniObjectReference __r;
         // GetType() is passed instead of typeof(Drawable), so the allocation follows the runtime
         // type of this object. This returns a JNI local reference, which is valid only on this
         // thread until it is handed off below.
-        o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+        __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
         // The new local reference goes to this wrapper before the Java constructor runs, so the
         // managed object already owns a handle when FinishCreateInstance invokes it. With
         // TransferLocalRef the wrapper takes over the reference, and the caller must not delete
         // it.
-        SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+        SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 
         // This must come after SetHandle. It runs the no-argument Java constructor on the instance
         // that was just allocated.

@@ -49,11 +49,11 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward
 				try {
 					// Passing the runtime type lets a managed subclass get its own Java class
 					// instead of R$string.
-					global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 					// The handle must be set before FinishCreateInstance runs the Java
 					// constructor, so anything called during construction can find this wrapper.
 					// TransferLocalRef hands the local reference to the wrapper to manage.
-					SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -105,9 +105,9 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward
 					return;
 
 				try {
-					global::Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
+					global::Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", ((object) this).GetType (), null);
 					// Set the handle before finishing construction, as in String above.
-					SetHandle (o.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, global::Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}

@@ -58,10 +58,10 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
 				// SetHandle binds it to this peer. Only after that does FinishCreateInstance run
 				// the Java "()V" constructor, so any call back into .NET during that constructor
 				// finds the peer already bound.
-				var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 				// TransferLocalRef hands the JNI local reference to the peer, which releases it.
-				// __o.Handle must not be used after this line.
-				SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+				// __r.Handle must not be used after this line.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -152,8 +152,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
 				try {
 					// Same sequence as the Resource constructor. The handle must be set before
 					// FinishCreateInstance runs the Java constructor.
-					var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-					SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -926,8 +926,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
 				try {
 					// Allocate, bind, then construct, in that order, for the same reason as in
 					// Resource.
-					var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-					SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
@@ -1038,8 +1038,8 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Reward {
 
 				try {
 					// Allocate, bind, then construct, in that order, as in Resource.
-					var __o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-					SetHandle (__o.Handle, JniHandleOwnership.TransferLocalRef);
+					var __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 				} finally {
 				}
