@@ -18,8 +18,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 					// int. Both parts must match the Java field exactly. A renamed field or a
 					// different signature makes the JNI field lookup fail, and that failure
 					// surfaces as an exception from this getter.
-					var __id = _members.StaticFields.GetInt32Value("tt_shadow_lefterback_titlebar_press.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_shadow_lefterback_titlebar_press.I");
 				}
 				// The setter writes the Java static field itself, not a managed copy. Every later
 				// get, and any Java code that reads the field afterwards, sees the new number.
@@ -39,8 +38,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_shadow_lefterback_titlebar_press_withoutnight")]
 			public static int TtShadowLefterbackTitlebarPressWithoutnight {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_shadow_lefterback_titlebar_press_withoutnight.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_shadow_lefterback_titlebar_press_withoutnight.I");
 				}
 				set {
 					try {
@@ -55,8 +53,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_shadow_lefterback_titlebar_withoutnight")]
 			public static int TtShadowLefterbackTitlebarWithoutnight {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_shadow_lefterback_titlebar_withoutnight.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_shadow_lefterback_titlebar_withoutnight.I");
 				}
 				set {
 					try {
@@ -71,8 +68,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_shrink_fullscreen")]
 			public static int TtShrinkFullscreen {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_shrink_fullscreen.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_shrink_fullscreen.I");
 				}
 				set {
 					try {
@@ -87,8 +83,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_shrink_video")]
 			public static int TtShrinkVideo {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_shrink_video.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_shrink_video.I");
 				}
 				set {
 					try {
@@ -103,8 +98,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_skip_text_bg")]
 			public static int TtSkipTextBg {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_skip_text_bg.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_skip_text_bg.I");
 				}
 				set {
 					try {
@@ -119,8 +113,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_splash_mute")]
 			public static int TtSplashMute {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_splash_mute.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_splash_mute.I");
 				}
 				set {
 					try {
@@ -135,8 +128,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_splash_unmute")]
 			public static int TtSplashUnmute {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_splash_unmute.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_splash_unmute.I");
 				}
 				set {
 					try {
@@ -151,8 +143,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_star_empty_bg")]
 			public static int TtStarEmptyBg {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_star_empty_bg.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_star_empty_bg.I");
 				}
 				set {
 					try {
@@ -167,8 +158,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_star_full_bg")]
 			public static int TtStarFullBg {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_star_full_bg.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_star_full_bg.I");
 				}
 				set {
 					try {
@@ -183,8 +173,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_stop_movebar_textpage")]
 			public static int TtStopMovebarTextpage {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_stop_movebar_textpage.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_stop_movebar_textpage.I");
 				}
 				set {
 					try {
@@ -199,8 +188,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_suggestion_logo")]
 			public static int TtSuggestionLogo {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_suggestion_logo.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_suggestion_logo.I");
 				}
 				set {
 					try {
@@ -215,8 +203,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close")]
 			public static int TtTitlebarClose {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close.I");
 				}
 				set {
 					try {
@@ -231,8 +218,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close_drawable")]
 			public static int TtTitlebarCloseDrawable {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close_drawable.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close_drawable.I");
 				}
 				set {
 					try {
@@ -247,8 +233,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close_for_dark")]
 			public static int TtTitlebarCloseForDark {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close_for_dark.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close_for_dark.I");
 				}
 				set {
 					try {
@@ -263,8 +248,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close_press")]
 			public static int TtTitlebarClosePress {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close_press.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close_press.I");
 				}
 				set {
 					try {
@@ -279,8 +263,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close_press_for_dark")]
 			public static int TtTitlebarClosePressForDark {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close_press_for_dark.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close_press_for_dark.I");
 				}
 				set {
 					try {
@@ -295,8 +278,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close_seletor")]
 			public static int TtTitlebarCloseSeletor {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close_seletor.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close_seletor.I");
 				}
 				set {
 					try {
@@ -311,8 +293,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_titlebar_close_seletor_for_dark")]
 			public static int TtTitlebarCloseSeletorForDark {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_titlebar_close_seletor_for_dark.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_titlebar_close_seletor_for_dark.I");
 				}
 				set {
 					try {
@@ -327,8 +308,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_unmute")]
 			public static int TtUnmute {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_unmute.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_unmute.I");
 				}
 				set {
 					try {
@@ -343,8 +323,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_black_desc_gradient")]
 			public static int TtVideoBlackDescGradient {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_black_desc_gradient.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_black_desc_gradient.I");
 				}
 				set {
 					try {
@@ -359,8 +338,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_close")]
 			public static int TtVideoClose {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_close.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_close.I");
 				}
 				set {
 					try {
@@ -375,8 +353,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_close_drawable")]
 			public static int TtVideoCloseDrawable {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_close_drawable.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_close_drawable.I");
 				}
 				set {
 					try {
@@ -391,8 +368,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_loading_progress_bar")]
 			public static int TtVideoLoadingProgressBar {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_loading_progress_bar.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_loading_progress_bar.I");
 				}
 				set {
 					try {
@@ -407,8 +383,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_progress")]
 			public static int TtVideoProgress {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_progress.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_progress.I");
 				}
 				set {
 					try {
@@ -423,8 +398,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_progress_drawable")]
 			public static int TtVideoProgressDrawable {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_progress_drawable.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_progress_drawable.I");
 				}
 				set {
 					try {
@@ -439,8 +413,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_video_traffic_continue_play_bg")]
 			public static int TtVideoTrafficContinuePlayBg {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_video_traffic_continue_play_bg.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_video_traffic_continue_play_bg.I");
 				}
 				set {
 					try {
@@ -455,8 +428,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_white_lefterbackicon_titlebar")]
 			public static int TtWhiteLefterbackiconTitlebar {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_white_lefterbackicon_titlebar.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_white_lefterbackicon_titlebar.I");
 				}
 				set {
 					try {
@@ -471,8 +443,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_white_lefterbackicon_titlebar_press")]
 			public static int TtWhiteLefterbackiconTitlebarPress {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_white_lefterbackicon_titlebar_press.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_white_lefterbackicon_titlebar_press.I");
 				}
 				set {
 					try {
@@ -600,8 +571,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 					// Here too the key is the field name plus ".I", the JNI signature for int. A
 					// view ID that is read at this point and stored in managed code does not
 					// follow later writes to the field.
-					var __id = _members.StaticFields.GetInt32Value("pangle_banner_root_view.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("pangle_banner_root_view.I");
 				}
 				// Writing a view ID changes the number that Java code reads from R$id from then
 				// on. Views that were already inflated keep the ID they were given. Lookups that
@@ -621,8 +591,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("ratio_frame_layout")]
 			public static int RatioFrameLayout {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("ratio_frame_layout.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("ratio_frame_layout.I");
 				}
 				set {
 					try {
@@ -637,8 +606,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("ratio_image_view")]
 			public static int RatioImageView {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("ratio_image_view.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("ratio_image_view.I");
 				}
 				set {
 					try {
@@ -653,8 +621,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_ad_close")]
 			public static int TtAdClose {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_ad_close.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_ad_close.I");
 				}
 				set {
 					try {
@@ -669,8 +636,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_ad_logo")]
 			public static int TtAdLogo {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_ad_logo.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_ad_logo.I");
 				}
 				set {
 					try {
@@ -685,8 +651,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_ad_website")]
 			public static int TtAdWebsite {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_ad_website.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_ad_website.I");
 				}
 				set {
 					try {
@@ -701,8 +666,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_backup_draw_bg")]
 			public static int TtBackupDrawBg {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_backup_draw_bg.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_backup_draw_bg.I");
 				}
 				set {
 					try {
@@ -717,8 +681,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_backup_logoLayout")]
 			public static int TtBackupLogoLayout {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_backup_logoLayout.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_backup_logoLayout.I");
 				}
 				set {
 					try {
@@ -733,8 +696,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_battery_time_layout")]
 			public static int TtBatteryTimeLayout {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_battery_time_layout.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_battery_time_layout.I");
 				}
 				set {
 					try {
@@ -749,8 +711,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_download_btn")]
 			public static int TtBrowserDownloadBtn {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_download_btn.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_download_btn.I");
 				}
 				set {
 					try {
@@ -765,8 +726,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_download_btn_stub")]
 			public static int TtBrowserDownloadBtnStub {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_download_btn_stub.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_download_btn_stub.I");
 				}
 				set {
 					try {
@@ -781,8 +741,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_progress")]
 			public static int TtBrowserProgress {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_progress.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_progress.I");
 				}
 				set {
 					try {
@@ -797,8 +756,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_titlebar_dark_view_stub")]
 			public static int TtBrowserTitlebarDarkViewStub {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_titlebar_dark_view_stub.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_titlebar_dark_view_stub.I");
 				}
 				set {
 					try {
@@ -813,8 +771,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_titlebar_view_stub")]
 			public static int TtBrowserTitlebarViewStub {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_titlebar_view_stub.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_titlebar_view_stub.I");
 				}
 				set {
 					try {
@@ -829,8 +786,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_webview")]
 			public static int TtBrowserWebview {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_webview.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_webview.I");
 				}
 				set {
 					try {
@@ -845,8 +801,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_browser_webview_loading")]
 			public static int TtBrowserWebviewLoading {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_browser_webview_loading.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_browser_webview_loading.I");
 				}
 				set {
 					try {
@@ -861,8 +816,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_close")]
 			public static int TtBuClose {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_close.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_close.I");
 				}
 				set {
 					try {
@@ -877,8 +831,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_desc")]
 			public static int TtBuDesc {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_desc.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_desc.I");
 				}
 				set {
 					try {
@@ -893,8 +846,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_dislike")]
 			public static int TtBuDislike {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_dislike.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_dislike.I");
 				}
 				set {
 					try {
@@ -909,8 +861,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_download")]
 			public static int TtBuDownload {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_download.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_download.I");
 				}
 				set {
 					try {
@@ -925,8 +876,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_icon")]
 			public static int TtBuIcon {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_icon.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_icon.I");
 				}
 				set {
 					try {
@@ -941,8 +891,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_img")]
 			public static int TtBuImg {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_img.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_img.I");
 				}
 				set {
 					try {
@@ -957,8 +906,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_img_1")]
 			public static int TtBuImg1 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_img_1.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_img_1.I");
 				}
 				set {
 					try {
@@ -973,8 +921,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_img_2")]
 			public static int TtBuImg2 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_img_2.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_img_2.I");
 				}
 				set {
 					try {
@@ -989,8 +936,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_img_3")]
 			public static int TtBuImg3 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_img_3.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_img_3.I");
 				}
 				set {
 					try {
@@ -1005,8 +951,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_img_container")]
 			public static int TtBuImgContainer {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_img_container.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_img_container.I");
 				}
 				set {
 					try {
@@ -1021,8 +966,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_img_content")]
 			public static int TtBuImgContent {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_img_content.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_img_content.I");
 				}
 				set {
 					try {
@@ -1037,8 +981,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_name")]
 			public static int TtBuName {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_name.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_name.I");
 				}
 				set {
 					try {
@@ -1053,8 +996,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_score")]
 			public static int TtBuScore {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_score.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_score.I");
 				}
 				set {
 					try {
@@ -1069,8 +1011,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_score_bar")]
 			public static int TtBuScoreBar {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_score_bar.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_score_bar.I");
 				}
 				set {
 					try {
@@ -1085,8 +1026,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_title")]
 			public static int TtBuTitle {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_title.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_title.I");
 				}
 				set {
 					try {
@@ -1101,8 +1041,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_container")]
 			public static int TtBuVideoContainer {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_container.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_container.I");
 				}
 				set {
 					try {
@@ -1117,8 +1056,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_container_inner")]
 			public static int TtBuVideoContainerInner {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_container_inner.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_container_inner.I");
 				}
 				set {
 					try {
@@ -1133,8 +1071,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_icon")]
 			public static int TtBuVideoIcon {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_icon.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_icon.I");
 				}
 				set {
 					try {
@@ -1149,8 +1086,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_name1")]
 			public static int TtBuVideoName1 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_name1.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_name1.I");
 				}
 				set {
 					try {
@@ -1165,8 +1101,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_name2")]
 			public static int TtBuVideoName2 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_name2.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_name2.I");
 				}
 				set {
 					try {
@@ -1181,8 +1116,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_score")]
 			public static int TtBuVideoScore {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_score.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_score.I");
 				}
 				set {
 					try {
@@ -1197,8 +1131,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_bu_video_score_bar")]
 			public static int TtBuVideoScoreBar {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_bu_video_score_bar.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_bu_video_score_bar.I");
 				}
 				set {
 					try {
@@ -1213,8 +1146,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_column_line")]
 			public static int TtColumnLine {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_column_line.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_column_line.I");
 				}
 				set {
 					try {
@@ -1229,8 +1161,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_dislike_header_back")]
 			public static int TtDislikeHeaderBack {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_dislike_header_back.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_dislike_header_back.I");
 				}
 				set {
 					try {
@@ -1245,8 +1176,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_dislike_header_tv")]
 			public static int TtDislikeHeaderTv {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_dislike_header_tv.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_dislike_header_tv.I");
 				}
 				set {
 					try {
@@ -1261,8 +1191,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_dislike_line1")]
 			public static int TtDislikeLine1 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_dislike_line1.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_dislike_line1.I");
 				}
 				set {
 					try {
@@ -1277,8 +1206,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_dislike_title_content")]
 			public static int TtDislikeTitleContent {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_dislike_title_content.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_dislike_title_content.I");
 				}
 				set {
 					try {
@@ -1293,8 +1221,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_filer_words_lv")]
 			public static int TtFilerWordsLv {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_filer_words_lv.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_filer_words_lv.I");
 				}
 				set {
 					try {
@@ -1309,8 +1236,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_filer_words_lv_second")]
 			public static int TtFilerWordsLvSecond {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_filer_words_lv_second.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_filer_words_lv_second.I");
 				}
 				set {
 					try {
@@ -1325,8 +1251,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_group_image1")]
 			public static int TtGroupImage1 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_group_image1.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_group_image1.I");
 				}
 				set {
 					try {
@@ -1341,8 +1266,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_group_image2")]
 			public static int TtGroupImage2 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_group_image2.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_group_image2.I");
 				}
 				set {
 					try {
@@ -1357,8 +1281,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_group_image3")]
 			public static int TtGroupImage3 {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_group_image3.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_group_image3.I");
 				}
 				set {
 					try {
@@ -1373,8 +1296,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_image")]
 			public static int TtImage {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_image.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_image.I");
 				}
 				set {
 					try {
@@ -1389,8 +1311,7 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
 			[Register("tt_image_layout")]
 			public static int TtImageLayout {
 				get {
-					var __id = _members.StaticFields.GetInt32Value("tt_image_layout.I");
-					return __id;
+					return _members.StaticFields.GetInt32Value("tt_image_layout.I");
 				}
 				set {
 					try {
