@@ -12,7 +12,7 @@ namespace StandIn.Sdk {
 		const string P = "com/fenvadex/sdk/openadsdk/";
 		const string Dislike = "L" + P + "TTAdDislike;";
 		const string DislikeCallback = "L" + P + "TTAdDislike$DislikeInteractionCallback;";
-		const string Map = "getMediaExtraInfo.()Ljava/util/Map;";
+		const string GetMediaExtraInfo = "getMediaExtraInfo.()Ljava/util/Map;";
 		const string Scenes = "Landroid/app/Activity;L" + P + "TTAdConstant$RitScenes;Ljava/lang/String;";
 
 		static void Define ()
@@ -32,7 +32,7 @@ namespace StandIn.Sdk {
 				"getBannerView.()Landroid/view/View;",
 				"getDislikeDialog.(" + DislikeCallback + ")" + Dislike,
 				"getInteractionType.()I",
-				Map,
+				GetMediaExtraInfo,
 				"setBannerInteractionListener.(L" + P + "TTBannerAd$AdInteractionListener;)V",
 				"setShowDislikeIcon.(" + DislikeCallback + ")V",
 				"setSlideIntervalTime.(I)V");
@@ -41,7 +41,7 @@ namespace StandIn.Sdk {
 
 			JavaVM.DefineInterface (P + "TTInteractionAd").Bean (
 				"getInteractionType.()I",
-				Map,
+				GetMediaExtraInfo,
 				"setAdInteractionListener.(L" + P + "TTInteractionAd$AdInteractionListener;)V",
 				"showInteractionAd.(Landroid/app/Activity;)V");
 			JavaVM.DefineInterface (P + "TTInteractionAd$AdInteractionListener").Abstract (
@@ -49,7 +49,7 @@ namespace StandIn.Sdk {
 
 			JavaVM.DefineInterface (P + "TTRewardVideoAd").Bean (
 				"getInteractionType.()I",
-				Map,
+				GetMediaExtraInfo,
 				"getRewardVideoAdType.()I",
 				"setRewardAdInteractionListener.(L" + P + "TTRewardVideoAd$RewardAdInteractionListener;)V",
 				"setShowDownLoadBar.(Z)V",
@@ -62,7 +62,7 @@ namespace StandIn.Sdk {
 			JavaVM.DefineInterface (P + "TTFullScreenVideoAd").Bean (
 				"getFullVideoAdType.()I",
 				"getInteractionType.()I",
-				Map,
+				GetMediaExtraInfo,
 				"setFullScreenVideoAdInteractionListener.(L" + P + "TTFullScreenVideoAd$FullScreenVideoAdInteractionListener;)V",
 				"setShowDownLoadBar.(Z)V",
 				"showFullScreenVideoAd.(Landroid/app/Activity;)V",
@@ -85,7 +85,7 @@ namespace StandIn.Sdk {
 				"getImageList.()Ljava/util/List;",
 				"getImageMode.()I",
 				"getInteractionType.()I",
-				Map,
+				GetMediaExtraInfo,
 				"getSource.()Ljava/lang/String;",
 				"getTitle.()Ljava/lang/String;",
 				"getVideoCoverImage.()L" + P + "TTImage;",
