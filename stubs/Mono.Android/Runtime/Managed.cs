@@ -167,8 +167,7 @@ namespace StandIn {
 		{
 			if (type.IsInterface) {
 				var r = Register (type) ?? throw new InvalidCastException (type + " is no bound Java interface");
-				var invoker = FindType (r.Connector) ?? throw new JavaException ("java/lang/NoClassDefFoundError", r.Connector);
-				return invoker;
+				return FindType (r.Connector) ?? throw new JavaException ("java/lang/NoClassDefFoundError", r.Connector);
 			}
 			lock (gate) {
 				var bound = BoundClasses ();
