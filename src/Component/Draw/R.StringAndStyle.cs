@@ -684,12 +684,12 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
                     // Starts the Java constructor with signature "()V" and no arguments. GetType
                     // () is passed so that the Java object created matches the runtime type of
                     // this instance.
-                    JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+                    JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
                     // The handle has to be set before FinishCreateInstance, which runs the Java
                     // constructor on the object behind this handle. TransferLocalRef hands the JNI
-                    // local reference over to this wrapper, which releases it itself, so o must
+                    // local reference over to this wrapper, which releases it itself, so __r must
                     // not be used or released afterwards.
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 } finally {
                 }
@@ -981,11 +981,11 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Draw {
                 try {
                     // Starts the Java no-argument constructor "()V" for the runtime type of this
                     // instance.
-                    JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
+                    JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", this.GetType (), null);
                     // Set the handle before FinishCreateInstance, which runs the Java constructor
                     // on it. After this line the wrapper owns and releases the local reference in
-                    // o.
-                    SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+                    // __r.
+                    SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
                     _members.InstanceMethods.FinishCreateInstance ("()V", this, null);
                 } finally {
                 }

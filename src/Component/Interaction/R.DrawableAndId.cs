@@ -643,13 +643,13 @@ namespace Com.Fenvadex.Sdk.Openadsdk.Component.Interaction {
 					// returns void. GetType() is passed, not typeof(Drawable). When this runs for
 					// a managed subclass, the Java class for that subclass is instantiated, not
 					// the bound class.
-					Java.Interop.JniObjectReference o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+					Java.Interop.JniObjectReference __r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
 					// The new reference starts as a JNI local reference. TransferLocalRef hands it
 					// to this wrapper, which keeps its own reference in its place, so no extra
 					// release is needed here. This must happen before FinishCreateInstance: if the
 					// Java constructor calls back into managed code, the callback has to find this
 					// wrapper already bound to the object.
-					SetHandle (o.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
+					SetHandle (__r.Handle, Android.Runtime.JniHandleOwnership.TransferLocalRef);
 					// This runs the Java constructor on the object allocated above. If it throws,
 					// the handle set on the previous line has already been assigned.
 					_members.InstanceMethods.FinishCreateInstance ("()V", this, null);

@@ -256,15 +256,15 @@ public sealed partial class R : global::Java.Lang.Object {
 				return;
 
 			try {
-				JniObjectReference o;
+				JniObjectReference __r;
 				// StartCreateInstance and FinishCreateInstance together create the Java object and
 				// run its no-argument constructor, "()V". The handle is set between the two calls
 				// so that the second one acts on this peer. Moving SetHandle after
 				// FinishCreateInstance would break that order.
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				// TransferLocalRef makes this peer the owner of the local reference in o. After
-				// this line o is not used again, and nothing else may delete that reference.
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				// TransferLocalRef makes this peer the owner of the local reference in __r. After
+				// this line __r is not used again, and nothing else may delete that reference.
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -352,9 +352,9 @@ public sealed partial class R : global::Java.Lang.Object {
 			// Same order as in Id(): create the Java object, take ownership of the local
 			// reference, then finish the constructor call on this peer.
 			try {
-				JniObjectReference o;
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r;
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
@@ -1141,9 +1141,9 @@ public sealed partial class R : global::Java.Lang.Object {
 			// Same order as in Id(): the handle is set between the start and the finish of the
 			// Java constructor call.
 			try {
-				JniObjectReference o;
-				o = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
-				SetHandle (o.Handle, JniHandleOwnership.TransferLocalRef);
+				JniObjectReference __r;
+				__r = _members.InstanceMethods.StartCreateInstance ("()V", GetType (), null);
+				SetHandle (__r.Handle, JniHandleOwnership.TransferLocalRef);
 				_members.InstanceMethods.FinishCreateInstance ("()V", this, null);
 			} finally {
 			}
